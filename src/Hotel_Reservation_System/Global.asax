@@ -1,0 +1,1 @@
+<%@ Application Inherits="Hotel_Reservation_System.MvcApplication" Language="C#" %>
