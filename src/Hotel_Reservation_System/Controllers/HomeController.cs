@@ -17,7 +17,7 @@ namespace Hotel_Reservation_System.Controllers
             var s = db.hotels.Find(1);
             Session["hotelName"] = s.hotelName;
             Session["addree"] = s.address;
-            Session["phone"] = s.phone;
+            Session["hphone"] = s.phone;
             Session["hemail"] = s.email;
             return View();
         }
