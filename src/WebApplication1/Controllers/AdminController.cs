@@ -71,7 +71,7 @@ namespace WebApplication1.Controllers
                 db.SaveChanges();
             }
             Response.Write("<script>alert('Room Details has been updated Successfully');</script>");
-            return View("DataTables");
+            return View("DataTables", db.Room_Type.ToList());
         }
 
 
