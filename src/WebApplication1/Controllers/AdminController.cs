@@ -80,6 +80,7 @@ namespace WebApplication1.Controllers
             if ((a.Name == "Jordan") && (a.Password == "ADMIN_PASSWORD_PLACEHOLDER"))
             {
                 var m = db.Mails.ToList();
+                Session["admin"] = a.Name;
                 Response.Write("<script>alert('Welcome Admin');</script>");
                 return View("AdminIndex", m);
             }
@@ -140,6 +141,12 @@ namespace WebApplication1.Controllers
             Response.Write("<script>alert('Updated');</script>");
             List<Mail> m = db.Mails.ToList();
             return View("AdminIndex", m);        
+        }
+
+        protected override void OnAuthorization(AuthorizationContext filterContext)
+        {
+            if (Session["admin"] == null && filterContext.ActionDescriptor.ActionName != "loginMethod")
+                filterContext.Result = RedirectToAction("login", "Home");
         }
 
     }
