@@ -39,7 +39,7 @@ namespace Hotel_Reservation_System.Controllers
         {
             var name = Session["Name"];
 
-            int id = System.Convert.ToInt32(Session["id"].ToString());
+            int id = System.Convert.ToInt32(Session["id"]);
             List<User_booking> us = db.User_booking.Where(x => x.user_Name == name).ToList();
 
             return View(us);
@@ -138,6 +138,7 @@ namespace Hotel_Reservation_System.Controllers
         }
         public ActionResult booking_method(User_booking b)
         {
+            if (Session["Name"] == null) return View("login");
             User_booking ub = new User_booking();
             ub.user_Name = Session["Name"].ToString();
             ub.romm_name = b.romm_name;
@@ -188,6 +189,7 @@ namespace Hotel_Reservation_System.Controllers
         {
             int id = Convert.ToInt32(Id);
             User_booking us = db.User_booking.Find(id);
+            if (us == null || us.user_Name != (string)Session["Name"]) return;
             db.User_booking.Remove(us);
             db.SaveChanges();
         }
@@ -195,6 +197,7 @@ namespace Hotel_Reservation_System.Controllers
         public ActionResult comments(Mail m)
         {
 
+            if (Session["Name"] == null) return View("login");
             Mail mail = new Mail();
             mail.Subject = Session["Name"].ToString();
             mail.Messege = m.Messege;
