@@ -207,5 +207,11 @@ namespace Hotel_Reservation_System.Controllers
             var s = db.hotels.Find(1);
             return View("Index");
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -149,5 +149,11 @@ namespace WebApplication1.Controllers
                 filterContext.Result = RedirectToAction("login", "Home");
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) db.Dispose();
+            base.Dispose(disposing);
+        }
+
     }
 }
