@@ -43,6 +43,7 @@ namespace WebApplication1.Controllers
 
             int id = u.Id;
             Room_Type r = db.Room_Type.Find(id);
+            if (r == null) return;
             db.Room_Type.Remove(r);
             db.SaveChanges();
         }
@@ -69,8 +70,8 @@ namespace WebApplication1.Controllers
                 us.email = u.email;
                 us.address = u.address;
                 db.SaveChanges();
+                Response.Write("<script>alert('Room Details has been updated Successfully');</script>");
             }
-            Response.Write("<script>alert('Room Details has been updated Successfully');</script>");
             return View("DataTables", db.Room_Type.ToList());
         }
 
