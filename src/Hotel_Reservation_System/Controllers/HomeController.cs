@@ -39,7 +39,6 @@ namespace Hotel_Reservation_System.Controllers
         {
             var name = Session["Name"];
 
-            int id = System.Convert.ToInt32(Session["id"]);
             List<User_booking> us = db.User_booking.Where(x => x.user_Name == name).ToList();
 
             return View(us);
@@ -96,7 +95,6 @@ namespace Hotel_Reservation_System.Controllers
                 db.Users.Add(u);
                 db.SaveChanges();
                 Response.Write("<script>alert('User Added');</script>");
-                var s = db.hotels.Find(1);
 
             }
 
@@ -204,7 +202,6 @@ namespace Hotel_Reservation_System.Controllers
             mail.Email = Session["Email"].ToString();
             db.Mails.Add(mail);
             db.SaveChanges();
-            var s = db.hotels.Find(1);
             return View("Index");
         }
 
